@@ -21,12 +21,11 @@ namespace AutoBacklight.Properties
         {
             get
             {
-                if ((object)AutoBacklight.Properties.Resources._resMgr == null)
+                if (_resMgr == null)
                 {
-                    System.Resources.ResourceManager resMgr = new System.Resources.ResourceManager("AutoBacklight.Properties.Resources", typeof(AutoBacklight.Properties.Resources).Assembly);
-                    AutoBacklight.Properties.Resources._resMgr = resMgr;
+                    _resMgr = new System.Resources.ResourceManager("AutoBacklight.Properties.Resources", typeof(Resources).Assembly);
                 }
-            return AutoBacklight.Properties.Resources._resMgr;
+            return _resMgr;
         }
     }
         /// <summary>
@@ -36,8 +35,8 @@ namespace AutoBacklight.Properties
         [EditorBrowsable(EditorBrowsableState.Advanced)]
         public static CultureInfo Culture
         {
-        get { return AutoBacklight.Properties.Resources._resCulture; }
-        set { AutoBacklight.Properties.Resources._resCulture = value; }
+        get { return _resCulture; }
+        set { _resCulture = value; }
     }
 }
 }
