@@ -25,9 +25,10 @@ namespace AutoBacklight.Properties
                 {
                     _resMgr = new System.Resources.ResourceManager("AutoBacklight.Properties.Resources", typeof(Resources).Assembly);
                 }
-            return _resMgr;
+                return _resMgr;
+            }
         }
-    }
+
         /// <summary>
         ///   使用此强类型资源类，为所有资源查找
         ///   重写当前线程的 CurrentUICulture 属性。
@@ -35,8 +36,8 @@ namespace AutoBacklight.Properties
         [EditorBrowsable(EditorBrowsableState.Advanced)]
         public static CultureInfo Culture
         {
-        get { return _resCulture; }
-        set { _resCulture = value; }
+            get { return _resCulture; }
+            set { _resCulture = value; }
+        }
     }
-}
 }
